@@ -1,0 +1,35 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Web.Mvc;
+using System.Xml.Serialization;
+using BRARENEX.Web.Models.Exchange;
+
+namespace BRARENEX.Web.Controllers
+{
+    public class ExgMailboxController : Controller
+    {
+        private const int PageSize = 10;
+
+        [AcceptVerbs(HttpVerbs.Get | HttpVerbs.Post)]
+        public ActionResult GetBulkOperationsHistory(int page = 1)
+        {
+            var operations = ReadBulkOperations().OrderByDescending(o => o.StartTime).ToList();
+            return PartialView(new BulkOperationListModel
+            {
+                BulkOperations = operations.Skip((page - 1) * PageSize).Take(PageSize).ToList(),
+                CurrentPage = page,
+                PageSize = PageSize,
+                TotalRecords = operations.Count
+            });
+        }
+
+        private List<BulkOperationModel> ReadBulkOperations()
+        {
+            using (var stream = System.IO.File.OpenRead(Server.MapPath("~/App_Data/BulkOperations.xml")))
+            {
+                return (List<BulkOperationModel>)new XmlSerializer(typeof(List<BulkOperationModel>), new XmlRootAttribute("BulkOperations")).Deserialize(stream);
+            }
+        }
+    }
+}
