@@ -1,5 +1,7 @@
 using System.Collections.Generic;
+using System.Net;
 using System.Net.Http;
+using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Xunit;
 
@@ -37,6 +39,18 @@ namespace BRARENEX.Web.Tests
         public async Task PagePastTheEndShowsNoOperation()
         {
             Assert.Contains("No bulk operation found.", await Site.Get("/ExgMailbox/GetBulkOperationsHistory?page=3"));
+        }
+
+        [Fact]
+        public async Task DownloadLinkReturnsTheCsvFile()
+        {
+            var html = await Site.Get("/ExgMailbox/GetBulkOperationsHistory");
+            var link = Regex.Match(html, "href=\"(/ExgMailbox/Download[^\"]*)\"").Groups[1].Value;
+            var response = await Site.Client.GetAsync(link);
+            Assert.Equal("text/csv", response.Content.Headers.ContentType.MediaType);
+            Assert.Equal("mailboxes-2026-12-07.csv", response.Content.Headers.ContentDisposition.FileName);
+            Assert.StartsWith("DisplayName,Alias,UserPrincipalName\r\nJon Meyer,", await response.Content.ReadAsStringAsync());
+            Assert.Equal(HttpStatusCode.NotFound, (await Site.Client.GetAsync("/ExgMailbox/Download?fileName=none.csv")).StatusCode);
         }
     }
 }

@@ -24,6 +24,18 @@ namespace BRARENEX.Web.Controllers
             });
         }
 
+        // The CSV file that a bulk add was run from.
+        public ActionResult Download(string fileName)
+        {
+            var name = Path.GetFileName(fileName);
+            var path = Path.Combine(Server.MapPath("~/App_Data/BulkFiles"), name);
+            if (!System.IO.File.Exists(path))
+            {
+                return HttpNotFound();
+            }
+            return File(path, "text/csv", name);
+        }
+
         private List<BulkOperationModel> ReadBulkOperations()
         {
             using (var stream = System.IO.File.OpenRead(Server.MapPath("~/App_Data/BulkOperations.xml")))
