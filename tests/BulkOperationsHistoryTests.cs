@@ -52,5 +52,19 @@ namespace BRARENEX.Web.Tests
             Assert.StartsWith("DisplayName,Alias,UserPrincipalName\r\nJon Meyer,", await response.Content.ReadAsStringAsync());
             Assert.Equal(HttpStatusCode.NotFound, (await Site.Client.GetAsync("/ExgMailbox/Download?fileName=none.csv")).StatusCode);
         }
+
+        [Fact]
+        public async Task UpdatedUsersAreThoseOfTheOperationOfTheOrganization()
+        {
+            var response = await Site.Client.PostAsync("/ExgMailbox/GetBulkUpdatedUsers", Form("7", "106"));
+            Assert.Equal("li.wei@contoso.test\nsara.novak@contoso.test", await response.Content.ReadAsStringAsync());
+            Assert.Equal(HttpStatusCode.NotFound, (await Site.Client.PostAsync("/ExgMailbox/GetBulkUpdatedUsers", Form("7", "999"))).StatusCode);
+            Assert.Equal(HttpStatusCode.NotFound, (await Site.Client.PostAsync("/ExgMailbox/GetBulkUpdatedUsers", Form("8", "106"))).StatusCode);
+        }
+
+        private static FormUrlEncodedContent Form(string organizationId, string bulkOperationId)
+        {
+            return new FormUrlEncodedContent(new Dictionary<string, string> { { "organizationId", organizationId }, { "bulkOperationId", bulkOperationId } });
+        }
     }
 }

@@ -36,6 +36,17 @@ namespace BRARENEX.Web.Controllers
             return File(path, "text/csv", name);
         }
 
+        [HttpPost]
+        public ActionResult GetBulkUpdatedUsers(int organizationId, int bulkOperationId)
+        {
+            var operation = ReadBulkOperations().FirstOrDefault(o => o.OrganizationId == organizationId && o.BulkOperationId == bulkOperationId);
+            if (operation == null)
+            {
+                return HttpNotFound();
+            }
+            return Content(string.Join("\n", operation.UpdatedUsers), "text/plain");
+        }
+
         private List<BulkOperationModel> ReadBulkOperations()
         {
             using (var stream = System.IO.File.OpenRead(Server.MapPath("~/App_Data/BulkOperations.xml")))
