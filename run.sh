@@ -3,9 +3,10 @@
 # 127.0.0.1:$FASTCGI_PORT (default 9000) behind nginx. `run.sh test` starts it, runs the tests against it and stops it.
 set -euo pipefail
 cd "$(dirname "$0")"
-export PORT=${PORT:-8080} FASTCGI_PORT=${FASTCGI_PORT:-9000} SITE_URL=http://127.0.0.1:${PORT:-8080}
-dotnet build src -v q -nologo
-[ "${1:-}" = test ] && dotnet build tests -v q -nologo
+export PORT=${PORT:-8080} FASTCGI_PORT=${FASTCGI_PORT:-9000}
+export SITE_URL=http://127.0.0.1:$PORT
+# The tests' project builds the site's too.
+dotnet build "$([ "${1:-}" = test ] && echo tests || echo src)" -v q -nologo
 run_dir=$(mktemp -d)
 trap 'kill $(jobs -p) 2>/dev/null; rm -rf "$run_dir"' EXIT
 sed -e "s#SITE_DIR#$PWD/src#; s#RUN_DIR#$run_dir#g; s#FASTCGI_PORT#$FASTCGI_PORT#; s#PORT#$PORT#" nginx.conf > "$run_dir/nginx.conf"

@@ -11,6 +11,9 @@ namespace BRARENEX.Web.Controllers
     {
         private const int PageSize = 10;
 
+        // Made once: this constructor's serializer is not cached by the framework.
+        private static readonly XmlSerializer store = new XmlSerializer(typeof(List<BulkOperationModel>), new XmlRootAttribute("BulkOperations"));
+
         [AcceptVerbs(HttpVerbs.Get | HttpVerbs.Post)]
         public ActionResult GetBulkOperationsHistory(int page = 1)
         {
@@ -51,7 +54,7 @@ namespace BRARENEX.Web.Controllers
         {
             using (var stream = System.IO.File.OpenRead(Server.MapPath("~/App_Data/BulkOperations.xml")))
             {
-                return (List<BulkOperationModel>)new XmlSerializer(typeof(List<BulkOperationModel>), new XmlRootAttribute("BulkOperations")).Deserialize(stream);
+                return (List<BulkOperationModel>)store.Deserialize(stream);
             }
         }
     }
