@@ -47,15 +47,6 @@ namespace ASP {
             #line 1 "..\..\Views\ExgMailbox\GetBulkOperationsHistory.cshtml"
    Model.Title =   BRARENEX.Web.Common.Localizer.T(Html, "buk-operation", "BulkOperationsHistory"); 
 
-    AjaxOptions ao = new AjaxOptions
-    {
-        HttpMethod = "Post",
-        InsertionMode = InsertionMode.Replace,
-        UpdateTargetId = "bulkoperationcontainer",
-        OnBegin = "Layout.Loading(true);",
-        OnComplete = "Layout.Loading(false); "
-    };
-
 #line default
 #line hidden
             WriteLiteral("\r\n\r\n<div");
@@ -125,7 +116,6 @@ namespace ASP {
             #line 44 "..\..\Views\ExgMailbox\GetBulkOperationsHistory.cshtml"
                                   foreach (var item in Model.BulkOperations)
                                 {
-                                    item.OperationName.Equals("addbulkmailbox");
                                     var nameKey = item.OperationName + "short";
                                     var statusClass = item.Status.Equals("completed") ? "label label-primary" : "label label-danger";
                                     var triggeredBy = string.IsNullOrEmpty(item.TriggeredAt) == true ? "" : "("+ BRARENEX.Web.Common.Localizer.T(Html, "buk-operation", item.TriggeredAt) +")";
@@ -318,7 +308,6 @@ namespace ASP {
                                             if (Model.PageSize > 0)
                                             {
                                                 pageCount = Math.Ceiling(Convert.ToDouble(Model.TotalRecords, System.Globalization.CultureInfo.InvariantCulture) / Model.PageSize);
-                                                int totalRecord = Model.TotalRecords % Model.PageSize;
                                             }
                                         
                                             for (int i = 1; i <= pageCount; i++)
